@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace LogistikService {
+
+	/// <summary>
+	/// Takes no parameters beyond the base request.
+	/// </summary>
+	[DataContractAttribute]
+	public class GetCountryCodesRequest : GenericRequest {
+	}
+}

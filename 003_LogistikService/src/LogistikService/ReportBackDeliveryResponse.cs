@@ -1,0 +1,13 @@
+using Newtonsoft.Json;
+using System.Runtime.Serialization;
+
+namespace LogistikService
+{
+    /// <summary>
+    /// Carries no payload beyond GenericResponse.
+    /// </summary>
+    [DataContract]
+    public class ReportBackDeliveryResponse : GenericResponse
+    {
+    }
+}

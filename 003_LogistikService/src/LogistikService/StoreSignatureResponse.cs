@@ -1,0 +1,9 @@
+namespace LogistikService
+{
+    /// <summary>
+    /// Adds nothing to GenericResponse.
+    /// </summary>
+    public class StoreSignatureResponse : GenericResponse
+    {
+    }
+}
