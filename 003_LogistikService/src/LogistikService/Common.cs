@@ -12,7 +12,6 @@ using BELNOLIOCommonClasses.Logging;
 using DPServices.Models;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using DPServices.LogistikService;
 
 namespace LogistikService
 {
@@ -92,12 +91,11 @@ namespace LogistikService
     #endregion
     #region Kontrakt ClearInventoryFlagRequest
 
-    /// <summary>
-    /// This type and the two inventory requests below lack DataContract and DataMember, so FlagMode
-    /// and Date are not data members. The same mismatch with the data-contract base applies.
-    /// </summary>
+    [DataContract]
     public class ClearInventoryFlagRequest : GenericRequest
     {
+        [DataMember]
+        [JsonProperty("flagMode")]
         public int FlagMode { get; set; }
     }
 
@@ -108,8 +106,11 @@ namespace LogistikService
     #endregion
     #region Kontrakt SetInventoryToZeroRequest
 
+    [DataContract]
     public class SetInventoryToZeroRequest : GenericRequest
     {
+        [DataMember]
+        [JsonProperty("flagMode")]
         public int FlagMode { get; set; }
     }
 
@@ -120,12 +121,17 @@ namespace LogistikService
     #endregion
     #region Kontrakt SetInventoryDateRequest
 
+    [DataContract]
     public class SetInventoryDateRequest : GenericRequest
     {
+        [DataMember]
+        [JsonProperty("flagMode")]
         public int FlagMode { get; set; }
         /// <summary>
         /// DateTime is not nullable, so an omitted value arrives as DateTime.MinValue.
         /// </summary>
+        [DataMember]
+        [JsonProperty("date")]
         public DateTime Date { get; set; }
     }
 

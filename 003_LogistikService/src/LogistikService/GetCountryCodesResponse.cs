@@ -26,18 +26,21 @@ namespace LogistikService {
 	[DataContract()]
 	public class GetCountryCodesResponseItem {
 
+		[DataMemberAttribute()]
 		public string Code
 		{
 			get;
 			set;
 		}
 
+		[DataMemberAttribute()]
 		public string ISO
 		{
 			get;
 			set;
 		}
 
+		[DataMemberAttribute()]
 		public string Name
 		{
 			get;

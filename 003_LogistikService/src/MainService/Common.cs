@@ -11,8 +11,6 @@ using System.Security.Cryptography.X509Certificates;
 using DPServices.Models;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using DPServices.MainService;
-using DPServices.Html.Client.Views.General;
 
 namespace MainService
 {

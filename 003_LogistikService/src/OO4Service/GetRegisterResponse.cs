@@ -24,7 +24,7 @@ namespace OO4Service
 
     /// <summary>
     /// The KnownType list lets WCF send subclasses through a List of the base type; a new subclass
-    /// not listed here fails to serialise. GetRegisterResponseItemPackageType is not listed.
+    /// not listed here fails to serialise.
     /// </summary>
     [DataContract]
     [KnownType(typeof(GetRegisterResponseItemCurrency))]
@@ -35,6 +35,7 @@ namespace OO4Service
     [KnownType(typeof(GetRegistterResponseItemSeller))]
     [KnownType(typeof(GetRegisterResponseItemDispatcher))]
     [KnownType(typeof(GetRegisterResponseItemUnits))]
+    [KnownType(typeof(GetRegisterResponseItemPackageType))]
     public class GetRegisterResponseItem
     {
         [DataMember]

@@ -27,10 +27,7 @@ namespace OO4Service
         [DataMember]
         [JsonProperty("userId")]
         public int UserId { get; set; }
-        /// <summary>
-        /// IgnoreFilter has no DataMember, so the DataContractSerializer leaves it out and only
-        /// JSON carries it.
-        /// </summary>
+        [DataMember]
         [JsonProperty("ignoreFilter")]
         public bool IgnoreFilter { get; set; }
     }

@@ -4,8 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using BelnolioAdkLib.Extensions;
-using AdkNet4Wrapper.Api;
-using BelnolioAdkLib.Api;
 using BelnolioAdkLib.Models;
 
 namespace QuaraTia.Common
