@@ -1,13 +1,17 @@
 using AuthServiceImpl;
 using AuthServiceImpl.Helpers;
+using BELNOLIO.Adk.Models;
+using BelnolioAdkLib.Models;
 using DPServices.Models;
+using LogistikLib.Helpers;
 using System;
 using System.IO;
 
 namespace Example
 {
     /// <summary>
-    /// Does what a caller of the libraries does: services configuration, users file, handheld login.
+    /// Does what a caller of the libraries does: services configuration, users file, handheld login,
+    /// the picking query and the decimals of a unit.
     /// </summary>
     class Program
     {
@@ -30,6 +34,19 @@ namespace Example
             var user = Settings.Instance.Users[0];
             user.HandheldId = "HH-01";
             Console.WriteLine("Handheld HH-01 for " + user.Username + " allowed: " + LoggedInHandheld.VerifyUserByHandheldId(user));
+
+            LogistikLib.Settings.LogistikSettings = new LogistikLib.Logistik2sConfig.Logistik2sSettings();
+            var pick = new LogistikService.GetOrdersForPickRequest
+            {
+                SearchField = (int)LogistikService.GetOrdersForPickSearchFields.CustomerName,
+                SearchValue = "berg",
+            };
+            Console.WriteLine("Picking query:" + GetOrdersForPickHelper.GetQuery(pick));
+            foreach (var parameter in GetOrdersForPickHelper.GetParameters(pick))
+                Console.WriteLine("Parameter " + parameter.ParameterName + " = " + parameter.Value);
+
+            Unit.Register.Add(new UnitLookupModel { Code = "KG", Decimals = 3 });
+            Console.WriteLine("Decimals of kg: " + UnitHelper.Get_Nr_Of_Decimals_From_Unit("kg"));
         }
     }
 }

@@ -10,7 +10,8 @@ namespace Tests.LogistikService
 {
     public class UnitCacheTests : IDisposable
     {
-        static readonly FieldInfo cacheField = typeof(UnitCache).GetField("unitcache", BindingFlags.Static | BindingFlags.NonPublic);
+        /// <summary>Empties the process-wide cache, so the next GetUnits reads the register.</summary>
+        public static readonly FieldInfo cacheField = typeof(UnitCache).GetField("unitcache", BindingFlags.Static | BindingFlags.NonPublic);
         static readonly FieldInfo ageField = typeof(UnitCache).GetField("UnitCacheAge", BindingFlags.Static | BindingFlags.NonPublic);
 
         public UnitCacheTests()

@@ -1,5 +1,5 @@
 using LogistikLib.Logistik2sConfig;
-using LogistikLib.Settings;
+using static LogistikLib.Settings;
 using System;
 using System.Threading.Tasks;
 

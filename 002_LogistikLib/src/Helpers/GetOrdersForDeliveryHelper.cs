@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using BELNOLIO.Adk.Interfaces;
 using System.Data.OleDb;
 
 namespace LogistikLib.Helpers
@@ -114,9 +113,9 @@ namespace LogistikLib.Helpers
                     }
                 case LogistikService.GetOrdersForDeliverySearchField.OrderNo:
                     {
-                        // No null check on LogistikSettings in this branch, unlike the
-                        // DeliveryAddress branch.
-                        switch (Settings.LogistikSettings.DELIVERY_LIST_FILTER)
+                        // A null settings object falls back to the unfiltered base query, as in
+                        // the DeliveryAddress branch.
+                        switch (Settings.LogistikSettings?.DELIVERY_LIST_FILTER)
                         {
                             case Logistik2sConfig.DeliveryListFilterMode.SHOW_ONLY_EXTRADOCL:
                                 return string.Format(" select {0} where {1} {2} order by {3} ", GetSelectStatement(BELNOLIO.Adk.DataModelExtentions.AdminExtentions_TELVALIX.ExtendedFieldsAvailible(OrderOnlineLib.Settings.CompanyPath)), SQL_WHERE_EXTRADOC, SQL_WHERE_ORDERNR, SQL_ORDER);
@@ -130,9 +129,7 @@ namespace LogistikLib.Helpers
                                 break;
                         }
 
-                        // For an unlisted filter mode, this fallback uses the speditor clause, not
-                        // the order-number clause. Both take the same two parameters.
-                        return string.Format(" select {0} where {1} {2} order by {3} ", GetSelectStatement(BELNOLIO.Adk.DataModelExtentions.AdminExtentions_TELVALIX.ExtendedFieldsAvailible(OrderOnlineLib.Settings.CompanyPath)), SQL_WHERE_BASE, SQL_WHERE_SPEDITOR, SQL_ORDER);
+                        return string.Format(" select {0} where {1} {2} order by {3} ", GetSelectStatement(BELNOLIO.Adk.DataModelExtentions.AdminExtentions_TELVALIX.ExtendedFieldsAvailible(OrderOnlineLib.Settings.CompanyPath)), SQL_WHERE_BASE, SQL_WHERE_ORDERNR, SQL_ORDER);
                     }
                 default:
                     throw new Exception("Query not implemented: " + searchField.ToString());

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using BELNOLIO.Adk.Interfaces;
 using System.Data.OleDb;
 
 namespace LogistikLib.Helpers
@@ -62,16 +61,19 @@ namespace LogistikLib.Helpers
 
 
         /// <summary>
-        /// The parameter is ignored here: the extended user columns are always selected.
+        /// The extended user columns are selected only when the company data has them.
         /// </summary>
         static string GetSelectStatement(bool includeExtendedFields)
         {
             var selectStatement = new StringBuilder();
             selectStatement.Append("doknr, datum2, namn, kundnr, totalt, levsaett, speditor, kontraktnr, txt1, txt2, txt3, ");
-            selectStatement.Append(BELNOLIO.Adk.Models.Order_TELVALIX.LockedBy_SqlField() + " as lockedby, ");
-            selectStatement.Append(BELNOLIO.Adk.Models.Order_TELVALIX.PickedBy_SqlField() + " as pickedby, ");
-            selectStatement.Append(BELNOLIO.Adk.Models.Order_TELVALIX.DeliveredBy_SqlField() + " as deliveredby, ");
-            selectStatement.Append(BELNOLIO.Adk.Models.Order_TELVALIX.OrderCreatedBy_SqlField() + " as ordercreatedby, ");
+            if (includeExtendedFields)
+            {
+                selectStatement.Append(BELNOLIO.Adk.Models.Order_TELVALIX.LockedBy_SqlField() + " as lockedby, ");
+                selectStatement.Append(BELNOLIO.Adk.Models.Order_TELVALIX.PickedBy_SqlField() + " as pickedby, ");
+                selectStatement.Append(BELNOLIO.Adk.Models.Order_TELVALIX.DeliveredBy_SqlField() + " as deliveredby, ");
+                selectStatement.Append(BELNOLIO.Adk.Models.Order_TELVALIX.OrderCreatedBy_SqlField() + " as ordercreatedby, ");
+            }
             selectStatement.Append("lokalanm ");
             selectStatement.Append(" from oof ");
             return selectStatement.ToString();

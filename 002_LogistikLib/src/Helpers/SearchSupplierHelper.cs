@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using BELNOLIO.Adk.Interfaces;
 using System.Data.OleDb;
 using LogistikLib.Interfaces;
 

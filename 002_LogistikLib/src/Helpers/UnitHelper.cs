@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using BELNOLIO.Adk.Interfaces;
 using System.Data.OleDb;
 using LogistikLib.Models;
 using LogistikLib.Interfaces;

@@ -26,9 +26,9 @@ namespace LogistikLib.Helpers
             {
                 ret.Add(new OleDbParameter("batchnr", reqItem.BatchNo ?? string.Empty));
                 ret.Add(new OleDbParameter("serienr", reqItem.SerialNo ?? string.Empty));
-                // A missing best-before date is sent as a null DateTime instead of an empty
-                // string. Batch and serial numbers get an empty string instead.
-                ret.Add(new OleDbParameter("bastfore", reqItem.BestBefore ?? (DateTime?)null));
+                // A missing best-before date is sent as DBNull, so the column is set to SQL NULL.
+                // Batch and serial numbers get an empty string instead.
+                ret.Add(new OleDbParameter("bastfore", reqItem.BestBefore ?? (object)DBNull.Value));
 
                 ret.Add(new OleDbParameter("doknr", documentNr));
                 // Only rows of type "LS" that are linked to the given booking and original row are

@@ -1,0 +1,8 @@
+namespace LogistikLib.Interfaces
+{
+    public enum SearchSupplierFields
+    {
+        SupplierNo = 0,
+        SupplierName = 1
+    }
+}
