@@ -2,6 +2,7 @@ using AuthServiceImpl;
 using AuthServiceImpl.Helpers;
 using BELNOLIO.Adk.Models;
 using BelnolioAdkLib.Models;
+using Com.Mivadex.Starioextension;
 using DPServices.Models;
 using LogistikLib.Helpers;
 using System;
@@ -11,7 +12,7 @@ namespace Example
 {
     /// <summary>
     /// Does what a caller of the libraries does: services configuration, users file, handheld login,
-    /// the picking query and the decimals of a unit.
+    /// the picking query, the decimals of a unit and the printer SDK's command builders.
     /// </summary>
     class Program
     {
@@ -47,6 +48,13 @@ namespace Example
 
             Unit.Register.Add(new UnitLookupModel { Code = "KG", Decimals = 3 });
             Console.WriteLine("Decimals of kg: " + UnitHelper.Get_Nr_Of_Decimals_From_Unit("kg"));
+
+            JavaHost.JavaVM.LoadJar(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "StarIoExtension.dll"));
+            Console.WriteLine("Printer SDK: " + ElviVanExt.Description);
+            Console.WriteLine("Command builder: " + ElviVanExt.CreateCommandBuilder(ElviVanExt.Emulation.StarPRNT));
+            var speaker = ElviVanExt.CreateMelodySpeakerCommandBuilder(ElviVanExt.MelodySpeakerModel.Mcs10);
+            speaker.AppendSoundData(new byte[] { 1, 2, 3 }, new SoundSetting());
+            Console.WriteLine("Melody speaker commands: " + BitConverter.ToString(speaker.GetCommands()));
         }
     }
 }
