@@ -121,12 +121,6 @@ namespace Android.Runtime
             assembly.GetType("Java.Interop.__TypeRegistrations")?.GetMethod("RegisterPackages", BindingFlags.Public | BindingFlags.Static)?.Invoke(null, null);
         }
 
-        internal static void RegisterManagedSubclass(string javaName, Type managedType)
-        {
-            lock (gate)
-                ownTypes[javaName] = managedType;
-        }
-
         /// <summary>The managed type for a Java class, or for its nearest superclass that has one.</summary>
         internal static Type GetJavaToManagedType(JavaClass javaClass)
         {

@@ -35,14 +35,6 @@ namespace JavaHost
                     return method;
             throw new JavaException("java/lang/NoSuchMethodError", Name + "." + key);
         }
-
-        public bool IsSubclassOf(string name)
-        {
-            for (var c = this; c != null; c = c.Super)
-                if (c.Name == name)
-                    return true;
-            return false;
-        }
     }
 
     /// <summary>An instance of a Java class, with its instance fields by name.</summary>
@@ -280,7 +272,6 @@ namespace JavaHost
                     }
                 managedSubclasses[managedType] = subclass;
                 classes[subclass.Name] = subclass;
-                Android.Runtime.TypeManager.RegisterManagedSubclass(subclass.Name, managedType);
                 return subclass;
             }
         }
