@@ -19,7 +19,6 @@ namespace Tests.LogistikLib
         public void Dispose()
         {
             global::LogistikLib.Settings.LogistikSettings = null;
-            global::LogistikLib.Settings.UnitConversion = null;
             AdminExtentions_TELVALIX.CompaniesWithExtendedFields.Clear();
         }
 
