@@ -32,8 +32,8 @@ namespace Tests.LogistikLib
 
         [Theory]
         [InlineData(GetOrdersForPickSearchFields.All, "x", null, null, " doknr ")]
-        [InlineData(GetOrdersForPickSearchFields.SpeditorCode, "dhl", " and (upper(speditor) like ? )", "%dhl%", " doknr ")]
-        [InlineData(GetOrdersForPickSearchFields.TransportType, "bil", " and (upper(levsaett) like ? )", "%bil%", " doknr ")]
+        [InlineData(GetOrdersForPickSearchFields.SpeditorCode, "Dhl", " and (upper(speditor) like ? )", "%DHL%", " doknr ")]
+        [InlineData(GetOrdersForPickSearchFields.TransportType, "bil", " and (upper(levsaett) like ? )", "%BIL%", " doknr ")]
         [InlineData(GetOrdersForPickSearchFields.OrderNo, "1001", " and ( doknr =  ?  )", 1001d, " doknr ")]
         [InlineData(GetOrdersForPickSearchFields.OrderNoPartial, "10", " and ( rtrim(ltrim(str(doknr))) like ? ) ", "10%", " doknr ")]
         [InlineData(GetOrdersForPickSearchFields.CustomerNo, "k1", " and (upper(kundnr) like ? )", "K1%", " kundnr, doknr ")]

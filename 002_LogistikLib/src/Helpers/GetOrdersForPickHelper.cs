@@ -266,15 +266,12 @@ namespace LogistikLib.Helpers
                         }
                     case LogistikService.GetOrdersForPickSearchFields.SpeditorCode:
                         {
-                            // Speditor and transport-type values are not upper-cased here, though
-                            // the SQL upper-cases the column. Lower-case input may then match
-                            // nothing.
-                            ret.Add(new OleDbParameter("p1", "%" + searchValue + "%"));
+                            ret.Add(new OleDbParameter("p1", "%" + searchValue.ToUpper() + "%"));
                             break;
                         }
                     case LogistikService.GetOrdersForPickSearchFields.TransportType:
                         {
-                            ret.Add(new OleDbParameter("p1", "%" + searchValue + "%"));
+                            ret.Add(new OleDbParameter("p1", "%" + searchValue.ToUpper() + "%"));
                             break;
                         }
                     case LogistikService.GetOrdersForPickSearchFields.OrderNoPartial:

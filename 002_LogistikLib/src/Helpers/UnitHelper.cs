@@ -45,7 +45,7 @@ namespace LogistikLib.Helpers
                 int? result = null;
                 var units = QuaraTia.Common.UnitCache.GetUnits();
 
-                if (units != null && units.TryGetValue(unit.ToUpper(), out var model))
+                if (units != null && unit != null && units.TryGetValue(unit.ToUpper(), out var model))
                 {
                     result = Convert.ToInt32(model.Decimals);
                 }
