@@ -63,7 +63,7 @@ namespace Tests.LogistikService
         {
             Settings.Instance.Users = new List<User>
             {
-                new User { Id = 1, Username = "åsa", Password = "pw", Email = "a@x.se", OurRef = "ÅÄ", SalesMan = "S",
+                new User { Id = 1, Username = "åsa", Password = "pw", Email = "a@x.se", OurRef = "\"ÅÄ\"; Bo", SalesMan = "S",
                     CustomerFilter = "C", OrderFilter = "O", Level = (UserLevel)1, FilterShowEmptyPosts = (ShowEmptyPostsModes)1,
                     PrintServiceStandardTemplate = "T", ShipmentStandardPrinter = "P" },
             };
@@ -72,7 +72,8 @@ namespace Tests.LogistikService
             var user = Assert.Single(LoadUsersHelper.Load(file));
 
             Assert.Equal("åsa", user.Username);
-            Assert.Equal("ÅÄ", user.OurRef);
+            Assert.Equal("\"ÅÄ\"; Bo", user.OurRef);
+            Assert.Equal("S", user.SalesMan);
             Assert.Equal((UserLevel)1, user.Level);
             Assert.Equal("P", user.ShipmentStandardPrinter);
         }

@@ -69,21 +69,15 @@ namespace LogistikService
 
     #region Kontrakt CancelPicklistOrder
 
-    /// <summary>
-    /// Carries no DataContract attribute itself. The DataContractSerializer requires a derived type
-    /// to match its base, and GenericRequest is a data contract.
-    /// </summary>
+    [DataContract]
     public class CancelPicklistOrderRequest : GenericRequest
     {
-        /// <summary>
-        /// Under DataContractSerializer, this member is serialized only if the type itself is a
-        /// data contract. Without that attribute on this class, the member is not serialized.
-        /// </summary>
         [DataMember]
         [JsonProperty("orderNo")]
         public int OrderNo { get; set; }
     }
 
+    [DataContract]
     public class CancelPicklistOrderResponse : GenericResponse
     {
     }
@@ -99,6 +93,7 @@ namespace LogistikService
         public int FlagMode { get; set; }
     }
 
+    [DataContract]
     public class ClearInventoryFlagResponse : GenericResponse
     {
     }
@@ -114,6 +109,7 @@ namespace LogistikService
         public int FlagMode { get; set; }
     }
 
+    [DataContract]
     public class SetInventoryToZeroResponse : GenericResponse
     {
     }
@@ -135,6 +131,7 @@ namespace LogistikService
         public DateTime Date { get; set; }
     }
 
+    [DataContract]
     public class SetInventoryDateResponse : GenericResponse
     {
     }
@@ -452,10 +449,7 @@ namespace LogistikService
         public DateTime? BestBefore { get; set; }
     }
 
-    /// <summary>
-    /// Has no DataContract, unlike CreateManualDeliveryOutResponse. The mismatch with its
-    /// data-contract base applies here too.
-    /// </summary>
+    [DataContract]
     public class CreateManualDeliveryInResponse : GenericResponse
     {
     }

@@ -97,17 +97,17 @@ namespace AuthServiceImpl.Helpers
                     foreach (var user in Settings.Instance.Users)
                     { //Id,1Username,2Password,3Email,4OurRef,5SalesMan,6CustomerFilter,7OrderFilter,8Level
                         sb.Append(user.Id); sb.Append(";");
-                        sb.Append(user.Username); sb.Append(";");
-                        sb.Append(user.Password); sb.Append(";");
-                        sb.Append(user.Email); sb.Append(";");
-                        sb.Append(user.OurRef); sb.Append(";");
-                        sb.Append(user.SalesMan); sb.Append(";");
-                        sb.Append(user.CustomerFilter); sb.Append(";");
-                        sb.Append(user.OrderFilter); sb.Append(";");
+                        sb.Append(Quote(user.Username)); sb.Append(";");
+                        sb.Append(Quote(user.Password)); sb.Append(";");
+                        sb.Append(Quote(user.Email)); sb.Append(";");
+                        sb.Append(Quote(user.OurRef)); sb.Append(";");
+                        sb.Append(Quote(user.SalesMan)); sb.Append(";");
+                        sb.Append(Quote(user.CustomerFilter)); sb.Append(";");
+                        sb.Append(Quote(user.OrderFilter)); sb.Append(";");
                         sb.Append((int)user.Level); sb.Append(";");
                         sb.Append((int)user.FilterShowEmptyPosts); sb.Append(";");
-                        sb.Append(user.PrintServiceStandardTemplate); sb.Append(";");
-                        sb.Append(user.ShipmentStandardPrinter); sb.Append(";");
+                        sb.Append(Quote(user.PrintServiceStandardTemplate)); sb.Append(";");
+                        sb.Append(Quote(user.ShipmentStandardPrinter)); sb.Append(";");
                         sb.AppendLine();
                     }
                     System.IO.File.WriteAllText(filename, sb.ToString(),Encoding.GetEncoding("iso-8859-1"));
@@ -116,7 +116,21 @@ namespace AuthServiceImpl.Helpers
             catch (Exception ex)
             {
                 logger.Error("Failed to write user file: " + ex.Message, ex);
+                throw;
             }
+        }
+
+        /// <summary>
+        /// Encloses a field in quotes, with inner quotes doubled, when it holds a delimiter, a quote
+        /// or a line break, so that Load reads it back whole.
+        /// </summary>
+        static string Quote(string field)
+        {
+            if (field == null || field.IndexOfAny(new[] { ';', '\t', '"', '\r', '\n' }) < 0)
+            {
+                return field;
+            }
+            return "\"" + field.Replace("\"", "\"\"") + "\"";
         }
     }
 }
