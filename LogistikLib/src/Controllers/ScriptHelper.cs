@@ -36,7 +36,7 @@ namespace LogistikLib.Controllers
                         para = para.Replace("$skrivarko", printerko);
 
                         logger.Info("Starting application after save with params: " + para);
-                        var foo = new Action(() =>
+                        var runProgram = new Action(() =>
                         {
 
                             try
@@ -63,7 +63,7 @@ namespace LogistikLib.Controllers
                         // Fire-and-forget: the caller returns before the program ends, and
                         // exceptions inside the task are caught and logged there, so the catch
                         // below never sees them.
-                        Task.Factory.StartNew(foo);
+                        Task.Factory.StartNew(runProgram);
                         break;
                     default:
                         // Any mode besides Disabled and RunProgramAfter throws here, and the outer

@@ -21,10 +21,10 @@ namespace LogistikLib.Helpers
                 if (Settings.UnitConversion == null)
                     return unit;
 
-                var l = (unit ?? string.Empty).ToUpper();
-                var b = Settings.UnitConversion.FirstOrDefault(w => (w.FromUnit ?? string.Empty).ToUpper() == l);
-                if (b != null)
-                    return b.ToUnit;
+                var upperUnit = (unit ?? string.Empty).ToUpper();
+                var conversion = Settings.UnitConversion.FirstOrDefault(w => (w.FromUnit ?? string.Empty).ToUpper() == upperUnit);
+                if (conversion != null)
+                    return conversion.ToUnit;
 
                 return unit;
             }

@@ -171,23 +171,23 @@ namespace DPServices.Models
         {
             try
             {
-                var FileName = fileName;
+                var filePath = fileName;
                 // A bare file name is resolved against the executable directory rather than the
                 // current working directory.
-                if (string.IsNullOrWhiteSpace(System.IO.Path.GetDirectoryName(FileName)))
+                if (string.IsNullOrWhiteSpace(System.IO.Path.GetDirectoryName(filePath)))
                 {
-                    FileName = System.IO.Path.Combine(AssemblyInfo.ExeDirectory, FileName);
+                    filePath = System.IO.Path.Combine(AssemblyInfo.ExeDirectory, filePath);
                 }
 
-                var Reader = new XmlSerializer(typeof(TELVALIXServicesConfig));
+                var serializer = new XmlSerializer(typeof(TELVALIXServicesConfig));
 
-                using (TextReader file = new StreamReader(FileName))
+                using (TextReader file = new StreamReader(filePath))
                 {
                     try
                     {
                         // Any failure, including a missing file or malformed XML, is logged and
                         // turned into a null result. No exception reaches the caller.
-                        var config = (TELVALIXServicesConfig)Reader.Deserialize(file);
+                        var config = (TELVALIXServicesConfig)serializer.Deserialize(file);
                         config.CurrentFile = fileName;
                         return config;
                     }
@@ -212,23 +212,23 @@ namespace DPServices.Models
         {
             try
             {
-                var FileName = fileName;
+                var filePath = fileName;
                 // Uses the same path resolution as Load, so a bare name saves beside the
                 // executable.
-                if (string.IsNullOrWhiteSpace(System.IO.Path.GetDirectoryName(FileName)))
+                if (string.IsNullOrWhiteSpace(System.IO.Path.GetDirectoryName(filePath)))
                 {
-                    FileName = System.IO.Path.Combine(AssemblyInfo.ExeDirectory, FileName);
+                    filePath = System.IO.Path.Combine(AssemblyInfo.ExeDirectory, filePath);
                 }
 
-                var Writer = new XmlSerializer(typeof(TELVALIXServicesConfig));
+                var serializer = new XmlSerializer(typeof(TELVALIXServicesConfig));
 
                 // StreamWriter overwrites an existing file. Write errors are only logged, and the
                 // caller is not told that saving failed.
-                using (TextWriter file = new StreamWriter(FileName))
+                using (TextWriter file = new StreamWriter(filePath))
                 {
                     try
                     {
-                        Writer.Serialize(file, this);
+                        serializer.Serialize(file, this);
                     }
                     finally
                     {
