@@ -33,8 +33,8 @@ namespace Tests.LogistikService
             Assert.Equal("S1", user.SalesMan);
             Assert.Equal("C*", user.CustomerFilter);
             Assert.Equal("O*", user.OrderFilter);
-            Assert.Equal((UserLevel)1, user.Level);
-            Assert.Equal((ShowEmptyPostsModes)1, user.FilterShowEmptyPosts);
+            Assert.Equal(UserLevel.Admin, user.Level);
+            Assert.Equal(ShowEmptyPostsModes.Hide, user.FilterShowEmptyPosts);
             Assert.Equal("Mall", user.PrintServiceStandardTemplate);
             Assert.Equal("Skrivare 1", user.ShipmentStandardPrinter);
         }
@@ -54,8 +54,8 @@ namespace Tests.LogistikService
             Assert.Equal(new[] { 1, 4 }, users.ConvertAll(u => u.Id));
             Assert.Equal("Bo; Berg", users[0].OurRef);
             Assert.Null(users[0].CustomerFilter);
-            Assert.Equal((UserLevel)0, users[1].Level);
-            Assert.Equal((ShowEmptyPostsModes)0, users[1].FilterShowEmptyPosts);
+            Assert.Equal(UserLevel.User, users[1].Level);
+            Assert.Equal(ShowEmptyPostsModes.Show, users[1].FilterShowEmptyPosts);
         }
 
         [Fact]
@@ -64,7 +64,7 @@ namespace Tests.LogistikService
             Settings.Instance.Users = new List<User>
             {
                 new User { Id = 1, Username = "åsa", Password = "pw", Email = "a@x.se", OurRef = "\"ÅÄ\"; Bo", SalesMan = "S",
-                    CustomerFilter = "C", OrderFilter = "O", Level = (UserLevel)1, FilterShowEmptyPosts = (ShowEmptyPostsModes)1,
+                    CustomerFilter = "C", OrderFilter = "O", Level = UserLevel.Admin, FilterShowEmptyPosts = ShowEmptyPostsModes.Hide,
                     PrintServiceStandardTemplate = "T", ShipmentStandardPrinter = "P" },
             };
 
@@ -74,7 +74,7 @@ namespace Tests.LogistikService
             Assert.Equal("åsa", user.Username);
             Assert.Equal("\"ÅÄ\"; Bo", user.OurRef);
             Assert.Equal("S", user.SalesMan);
-            Assert.Equal((UserLevel)1, user.Level);
+            Assert.Equal(UserLevel.Admin, user.Level);
             Assert.Equal("P", user.ShipmentStandardPrinter);
         }
     }

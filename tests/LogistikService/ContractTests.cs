@@ -149,7 +149,7 @@ namespace Tests.LogistikService
         [Fact]
         public void AuthorizeResponseTravelsUnderItsJsonNames()
         {
-            var response = new global::AuthService.AuthorizeResponse { State = -200, Ourref = "AA", Salesman = "S1" };
+            var response = new global::AuthService.AuthorizeResponse { State = (int)global::AuthService.Enums.Errors.ToManyHandhelds, Ourref = "AA", Salesman = "S1" };
 
             var json = JObject.Parse(JsonConvert.SerializeObject(response));
 

@@ -108,7 +108,7 @@ namespace LogistikService {
 		/// </summary>
 		public object Clone()
 		{
-			var clone = new GetDispatchNotePrintDataResponseItem {
+			return new GetDispatchNotePrintDataResponseItem {
 				Align = this.Align,
 				Data = this.Data,
 				FontSize = this.FontSize,
@@ -118,8 +118,6 @@ namespace LogistikService {
 				RowType = this.RowType,
 				Items = this.Items?.Select(w => (GetDispatchNotePrintDataResponseItemRow)w.Clone()).ToList()
 			};
-
-			return clone;
 		}
 	}
 
@@ -194,7 +192,7 @@ namespace LogistikService {
 		/// </summary>
 		public object Clone()
 		{
-			var clone = new GetDispatchNotePrintDataResponseItemRow {
+			return new GetDispatchNotePrintDataResponseItemRow {
 				Data = this.Data,
 				DataField = this.DataField,
 				Dataset = this.Dataset,
@@ -204,9 +202,6 @@ namespace LogistikService {
 				MinWidth = this.MinWidth,
 				MaxWidth = this.MaxWidth
 			};
-
-
-			return clone;
 		}
 	}
 }
